@@ -75,6 +75,7 @@ namespace ConexaoServico {
                 escritor.WriteStartElement(operacao + "Response", Ns);
                 escritor.WriteStartElement(operacao + "Result", Ns);
                 if (xml) {
+                    escritor.WriteStartElement("resposta", Ns);
                     escritor.WriteRaw(resultado);
                 }
                 else {
