@@ -24,7 +24,7 @@ namespace lormero.Negocio.Tests {
         
         private const string NotaXml = "<chave>3520</chave>";
         
-        internal static XmlNode No(string xml) {
+        private static XmlNode No(string xml) {
             XmlDocument documento = new XmlDocument();
             documento.LoadXml(xml);
             return documento.DocumentElement;

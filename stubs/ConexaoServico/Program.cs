@@ -86,8 +86,8 @@ namespace ConexaoServico {
             return saida.ToArray();
         }
         
-        public static void Main(string[] args) {
-            using (new Servico(args.Length > 0 ? args[0] : "http://localhost:8080/")) {
+        public static void Main() {
+            using (new Servico("http://localhost:8080/")) {
                 Console.WriteLine("Stand-in for the Conexao web service listening; stop it with Ctrl+C.");
                 Thread.Sleep(Timeout.Infinite);
             }
